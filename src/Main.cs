@@ -840,7 +840,7 @@ namespace ArmDay
             else if(Properties.Settings.Default.Language == "hy-AM")
                 GetLang("hy-AM");
 
-            tabControl1.ItemSize = new System.Drawing.Size(tabControl1.Width / tabControl1.TabCount - 1, 0);
+            tabControl1.ItemSize = new System.Drawing.Size(tabControl1.Width / tabControl1.TabCount - 1, tabControl1.Font.Height + tabControl1.Padding.Y * 2);
             GetColor(Properties.Settings.Default.BackColor);
 
             if(File.Exists(System.Windows.Forms.Application.StartupPath + "/ArmDay.bak"))
@@ -862,7 +862,7 @@ namespace ArmDay
 
         private void Main_SizeChanged(object sender, EventArgs e)
         {
-            tabControl1.ItemSize = new System.Drawing.Size(tabControl1.Width / tabControl1.TabCount - 1 - 1, 0);
+            tabControl1.ItemSize = new System.Drawing.Size(tabControl1.Width / tabControl1.TabCount - 1 - 1, tabControl1.Font.Height + tabControl1.Padding.Y * 2);
         }
 
         private void Main_FormClosing(object sender, FormClosingEventArgs e)
@@ -1611,7 +1611,7 @@ namespace ArmDay
 
         public void DownloadUpdate()
         {
-            string url = "https://updates.example/armday/ArmDay.exe";
+            string url = Properties.Settings.Default.UpdateUrl + "ArmDay.exe";
 
             WebClient wc = new WebClient();
             try
@@ -1654,9 +1654,9 @@ namespace ArmDay
             {
                 try
                 {
-                    textFile = wc.DownloadString("https://updates.example/armday/update.txt");
+                    textFile = wc.DownloadString(Properties.Settings.Default.UpdateUrl + "update.txt");
                     newVersion = textFile.Replace("\n", "");
-                    textFile = wc.DownloadString("https://updates.example/armday/changelog.txt");
+                    textFile = wc.DownloadString(Properties.Settings.Default.UpdateUrl + "changelog.txt");
                     changelog = textFile;
 
                     if (newVersion != System.Windows.Forms.Application.ProductVersion)
