@@ -186,12 +186,7 @@ namespace ArmDay
                     {
                         hours = hours - 1;
                         minutes = minutes + 59;
-                    }
-                    if (minutes == 0 && hours > 0)
-                    {
-                        minutes = minutes + 59;
                         seconds = seconds + 59;
-                        hours--;
                     }
                     if (hours == 0 && minutes == 0 && seconds == 0)
                     {
@@ -1378,7 +1373,7 @@ namespace ArmDay
 
         private void setLang()
         {
-
+            GetLang(cultureInfo);
         }
 
         public void GetColor(System.Drawing.Color bckgrndClr)
@@ -1522,9 +1517,6 @@ namespace ArmDay
             chkTask = rm.GetString("chkTask", cultureInfo);
             chkTaskAl.Text = chkTask; // alarm chkTask
 
-            turnOnA = rm.GetString("turnOnA", cultureInfo);
-            setA.Text = turnOnA; // alarm btn turn on
-
             chkBeep = rm.GetString("chkBeep", cultureInfo);
             chkBeepTimer.Text = chkBeep; // timer chkBeep
 
@@ -1619,6 +1611,7 @@ namespace ArmDay
                 wc.DownloadFileCompleted += new AsyncCompletedEventHandler(wc_DownloadFileCompleted);
                 frmDownload.TopMost = true;
                 frmDownload.Show();
+                Directory.CreateDirectory(System.Windows.Forms.Application.StartupPath + "/updates");
                 wc.DownloadFileAsync(new System.Uri(url), System.Windows.Forms.Application.StartupPath + "/updates/ArmDay.exe");
             }
             catch
