@@ -7,20 +7,26 @@ namespace ArmDay
 {
     public partial class frmSett : Form
     {
-        private Color backColor = Properties.Settings.Default.BackColor;
+        private Color backColor;
 
         public frmSett()
         {
             InitializeComponent();
+            ShowCurrent();
         }
 
         private void frmSett_VisibleChanged(object sender, EventArgs e)
         {
             if (Visible)
             {
-                comboBox1.SelectedIndex = Properties.Settings.Default.Language == "hy-AM" ? 1 : 0;
-                backColor = Properties.Settings.Default.BackColor;
+                ShowCurrent();
             }
+        }
+
+        private void ShowCurrent()
+        {
+            comboBox1.SelectedIndex = Properties.Settings.Default.Language == "hy-AM" ? 1 : 0;
+            backColor = Properties.Settings.Default.BackColor;
         }
 
         private void btnChooseBack_Click(object sender, EventArgs e)
