@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -85,6 +86,24 @@ namespace ArmDay.Tests
             Main again = Open();
             Assert.AreEqual(Color.Navy, again.tabAl.BackColor);
             Assert.AreEqual("Զարթուցիչ", again.tabAl.Text);
+        }
+
+        [Test]
+        public void Settings_LeftAtTheirDefaultsComeBackAfterCloseAndRestart()
+        {
+            // as on a new install: no saved settings (Mono keeps the test domain's in a folder of its own)
+            string share = Path.Combine(Environment.GetEnvironmentVariable("HOME"), ".local/share");
+            foreach (string saved in Directory.GetFiles(share, "user.config", SearchOption.AllDirectories))
+                if (saved.Contains("test-domain-ArmDay.Tests")) File.Delete(saved);
+            Ui.Settings.Reload();
+            Ui.Settings["UpdateUrl"] = UpdateServer.Url;
+            Open().Close();
+
+            Ui.Settings.Reload();
+            Ui.Settings["UpdateUrl"] = UpdateServer.Url;
+            Main again = Open();
+            Assert.AreEqual("en-US", Ui.Settings["Language"]);
+            Assert.AreEqual(Color.Teal, again.tabStopw.BackColor);
         }
 
         [Test]
