@@ -110,7 +110,7 @@ namespace ArmDay
         {
             stopwatch.Reset();
             lblStopwatch.Text = "00:00:00.00";
-            nowBtn.Text = "Start";
+            startButtonS.Text = "Start";
             lblStopwatch.ForeColor = Color.White;
         }
 
@@ -852,7 +852,11 @@ namespace ArmDay
             if (!Properties.Settings.Default.elevated)
                 GetUpdate();
             else
+            {
+                Properties.Settings.Default.elevated = false;
+                Properties.Settings.Default.Save();
                 DownloadUpdate();
+            }
         }
 
         private void Main_SizeChanged(object sender, EventArgs e)
@@ -1083,7 +1087,7 @@ namespace ArmDay
             {
                 secPlusA.Enabled = false;
             }
-            else if (secLabelA.Text == "00")
+            else
             {
                 secPlusA.Enabled = true;
 
@@ -1290,11 +1294,11 @@ namespace ArmDay
                     TimerMinutesMinus.Enabled = true;
 
                 }
-                if (TimerMinlbl.Text == "59")
+                if (TimerSeclbl.Text == "59")
                 {
                     TimerSecondPlus.Enabled = false;
                 }
-                else if (TimerMinlbl.Text == "00")
+                else
                 {
                     TimerSecondPlus.Enabled = true;
 
@@ -1675,6 +1679,8 @@ namespace ArmDay
                                 }
                                 catch
                                 {
+                                    Properties.Settings.Default.elevated = false;
+                                    Properties.Settings.Default.Save();
                                     break;
                                 }
                                 System.Windows.Forms.Application.Exit();

@@ -76,9 +76,9 @@ namespace ArmDay.Tests
             UpdateServer.Offer(Ui.Version, "");
         }
 
-        protected Main Open()
+        protected Main Open(params Func<bool>[] steps)
         {
-            Main main = Ui.Open();
+            Main main = Ui.Open(steps);
             opened.Add(main);
             return main;
         }

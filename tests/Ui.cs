@@ -46,11 +46,11 @@ namespace ArmDay.Tests
             get { return Get<frmSett>(null, "frmSett", typeof(Main)); }
         }
 
-        // Opens the main window as the program does; any dialog at start fails the test.
-        public static Main Open()
+        // Opens the main window as the program does; a dialog at start that no step answers fails the test.
+        public static Main Open(params Func<bool>[] steps)
         {
             var main = new Main();
-            Run(main.Show);
+            Run(main.Show, steps);
             return main;
         }
 

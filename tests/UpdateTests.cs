@@ -74,9 +74,11 @@ namespace ArmDay.Tests
             Ui.Settings["UpdateUrl"] = UpdateServer.Url;
             lock (UpdateServer.Files) UpdateServer.Files.Remove("ArmDay.exe");
             texts.Clear();
-            Ui.Run(main.DownloadUpdate, Ui.Box("OK", texts));
+            Ui.Settings["elevated"] = true; // the start that OK asked for, in its elevated run
+            Open(Ui.Box("OK", texts));
             foreach (Form f in Application.OpenForms.OfType<frmDownload>().ToList()) f.Hide();
             StringAssert.StartsWith("Error: Can't download update.", texts.Single());
+            Assert.IsFalse((bool)Ui.Settings["elevated"], "the next start would download again without asking");
             Assert.IsFalse(File.Exists(InStartup("ArmDay.bak")));
         }
     }
