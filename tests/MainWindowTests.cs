@@ -13,6 +13,13 @@ namespace ArmDay.Tests
     [TestFixture]
     public class MainWindowTests : AppTest
     {
+        // Reads the saved settings as a new start does, still pointed at the test's update server.
+        static void ReadSaved()
+        {
+            Ui.Settings.Reload();
+            Ui.Settings["UpdateUrl"] = UpdateServer.Url;
+        }
+
         [Test]
         public void Start_ShowsFourVisibleTabHeadersAndAZeroStopwatch()
         {
@@ -81,8 +88,7 @@ namespace ArmDay.Tests
 
             Ui.Settings["Language"] = "en-US";
             Ui.Settings["BackColor"] = Color.Teal;
-            Ui.Settings.Reload();
-            Ui.Settings["UpdateUrl"] = UpdateServer.Url;
+            ReadSaved();
             Main again = Open();
             Assert.AreEqual(Color.Navy, again.tabAl.BackColor);
             Assert.AreEqual("Զարթուցիչ", again.tabAl.Text);
@@ -95,12 +101,10 @@ namespace ArmDay.Tests
             string share = Path.Combine(Environment.GetEnvironmentVariable("HOME"), ".local/share");
             foreach (string saved in Directory.GetFiles(share, "user.config", SearchOption.AllDirectories))
                 if (saved.Contains("test-domain-ArmDay.Tests")) File.Delete(saved);
-            Ui.Settings.Reload();
-            Ui.Settings["UpdateUrl"] = UpdateServer.Url;
+            ReadSaved();
             Open().Close();
 
-            Ui.Settings.Reload();
-            Ui.Settings["UpdateUrl"] = UpdateServer.Url;
+            ReadSaved();
             Main again = Open();
             Assert.AreEqual("en-US", Ui.Settings["Language"]);
             Assert.AreEqual(Color.Teal, again.tabStopw.BackColor);
