@@ -18,7 +18,7 @@ namespace ArmDay
         private int minA;
         private int secA;
         private int hoursAfterActionA;
-        private int minAfterActoinA;
+        private int minAfterActionA;
         private int secAfterActionA;
         private int hours;
         private int minutes;

@@ -623,7 +623,7 @@ namespace ArmDay
                 }
             }
             secA = secAfterActionA;
-            minA = minAfterActoinA;
+            minA = minAfterActionA;
             hoursA = hoursAfterActionA;
         }
 
@@ -1033,7 +1033,7 @@ namespace ArmDay
             if (hoursLabelA.Text + ":" + minLabelA.Text + ":" + secLabelA.Text == timeA && AlarmSet)
             {
                 hoursAfterActionA = hoursA;
-                minAfterActoinA = minA;
+                minAfterActionA = minA;
                 secAfterActionA = secA;
                 DoAction();
                 label1.ForeColor = label3A.ForeColor = secLabelA.ForeColor = minLabelA.ForeColor = hoursLabelA.ForeColor = Color.White;
