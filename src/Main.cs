@@ -1028,8 +1028,6 @@ namespace ArmDay
             task = txtProcessAl.Text;
             ProcString = txtProcessAl.Text;
 
-            timeA = DateTime.Now.ToString("HH:mm:ss");
-
             if (hoursLabelA.Text + ":" + minLabelA.Text + ":" + secLabelA.Text == timeA && AlarmSet)
             {
                 hoursAfterActionA = hoursA;
@@ -1553,8 +1551,7 @@ namespace ArmDay
             frmSett_other = rm.GetString("frmSett_other", cultureInfo);
             frmSett.lblOther.Text = frmSett_other; // frm lbl other options
 
-            pauseBtn = rm.GetString("applyBtn", cultureInfo);
-            frmSett.btnApply.Text = pauseBtn; // frm apply btn
+            frmSett.btnApply.Text = rm.GetString("applyBtn", cultureInfo); // frm apply btn
 
             frmSett_comboItem1 = rm.GetString("comboItemEng", cultureInfo);
             frmSett.comboBox1.Items[0] = frmSett_comboItem1; // frm combo item 1
@@ -1567,10 +1564,8 @@ namespace ArmDay
         {
             if (secNow + secs > 59)
             {
-                int toMin;
-                toMin = 60 - secNow;
-                int va = secs - toMin;
-                secNow = va;
+                int toMin = 60 - secNow;
+                secNow = secs - toMin;
                 if (minNow < 59)
                     minNow = minNow + 1;
                 else
