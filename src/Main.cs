@@ -85,7 +85,7 @@ namespace ArmDay
             Math.Floor(t.TotalHours), t.Minutes, t.Seconds, milli);
         }
 
-        //StopWatch(Part 1)
+        //StopWatch
         bool isStartButtonS = true;
 
         private int lapQuantity = 1;
@@ -122,7 +122,7 @@ namespace ArmDay
             hoursS = hoursS - hoursS;
         }
 
-        //Timer(Part 1)
+        //Timer
 
         bool isStartButton = true;
 
@@ -161,8 +161,6 @@ namespace ArmDay
             seconds--;
             TimerSeclbl.Text = string.Format("{00:00}", seconds);
         }
-
-        //Timer(Part 2)
 
         int ms = 100;
         private void Timer1_Timer_Tick(object sender, EventArgs e)
@@ -220,8 +218,6 @@ namespace ArmDay
             }
         }
 
-        //Timer(Part 3)
-
         private void TimerResetButton_Click(object sender, EventArgs e)
         {
             this.timer.Reset();
@@ -237,8 +233,6 @@ namespace ArmDay
             hours = 0;
             ms = 100;
         }
-
-        //Timer(Part 4)
 
         private void hoursLabelTimer_DoubleClick(object sender, EventArgs e)
         {
@@ -411,7 +405,6 @@ namespace ArmDay
             }
         }
 
-        //Timer(Part 5)
         private void doActionTimer()
         {
             if (chkBeepTimer.Checked)
@@ -467,7 +460,7 @@ namespace ArmDay
             }
         }
 
-        //Alarm(Part 1)
+        //Alarm
 
         public bool snoozeTA = false;
         public bool AlarmSet = false;
